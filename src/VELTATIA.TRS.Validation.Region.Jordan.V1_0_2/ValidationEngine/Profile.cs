@@ -1,4 +1,4 @@
-using Unity.Attributes;
+using Unity;
 
 namespace VELTATIA.TRS.Validation.Region.Jordan.V1_0_2.Logic.ValidationEngine
 {
