@@ -12,7 +12,7 @@ namespace VELTATIA.TRS.Validation.Region.Jordan.V1_0_2.Logic
 
         public override int GuidanceNumber => BaseRegionDtd.GuidanceNumber;
 
-        public override IMetadataVariable MetadataVariable => new VELTATIA.TRS.Common.Region.Core.Base.Logic.MetadataVariable();
+        public override IMetadataVariable MetadataVariable => new MetadataVariable();
 
         public override void Dispose()
         {
